@@ -33,7 +33,7 @@ namespace Zenvitor.ScreenCaptureImage.Tests
             IList<object> elements = null;
             SurfaceSizeChangeEventHandler sizeChanged = (sender, e) => sizeSender = sender;
             SurfaceElementEventHandler elementChanged = (sender, e) => elements = e.Elements;
-            var args = new SurfaceElementEventArgs { Elements = new List<object> { "a", "b" } };
+            var args = new SurfaceElementEventArgs { Elements = new List<object> { "a" } };
             sizeChanged(this, EventArgs.Empty);
             elementChanged(this, args);
             Assert.Same(this, sizeSender);
