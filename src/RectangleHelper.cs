@@ -10,8 +10,7 @@ namespace Zenvitor.ScreenCaptureImage
                 return Rectangle.Empty;
             }
 
-            char[] splitChar = { ',' };
-            var strArr = str.Split(splitChar);
+            var strArr = str.Split(',');
             if (strArr.Length < 4)
             {
                 return Rectangle.Empty;
