@@ -21,10 +21,9 @@ namespace Zenvitor.ScreenCaptureImage
             // (1,2,3,4).
             for (var i = 0; i < 4; ++i)
             {
-                var intTmp = 0;
                 // TryParse accepts surrounding whitespace and signs, so " -5" parses; any other
                 // failure aborts with Rectangle.Empty.
-                if (int.TryParse(strArr[i], out intTmp))
+                if (int.TryParse(strArr[i], out var intTmp))
                 {
                     intArr[i] = intTmp;
                 }
